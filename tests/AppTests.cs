@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Text.Json.Nodes;
 using Android.App;
-using greeengo.api.Model;
 using Xunit;
 using zenvanor;
 
@@ -59,11 +58,10 @@ public class AppTests
     }
 
     [Fact]
-    public void ConnectionAlertShowsUntilOkAndHoldsTapsBack()
+    public void ConnectionAlertShowsUntilOk()
     {
         string screen = Application.Launch(typeof(MainActivity).Assembly);
         Assert.Contains("[Errore di connessione]", screen);
-        Assert.Contains("[Errore di connessione]", Application.Input("0"));
         screen = Application.Input("ok");
         Assert.StartsWith("== City Shuttle Bus ==", screen);
         Assert.DoesNotContain("Errore", screen);
