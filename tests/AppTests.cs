@@ -79,6 +79,34 @@ public class AppTests
     }
 
     [Fact]
+    public void WhenAdsPagesNewsOrRoutesFailTheAppStaysOpenWithEmptyScreens()
+    {
+        string[] failing = { "ads", "pages", "news", "routelines" };
+        JsonNode[] kept = failing.Select(name => Server.Data[name]).ToArray();
+        Array.ForEach(failing, name => Server.Data.Remove(name));
+        try
+        {
+            SharedData.Ads = null;
+            Assert.Equal(new[] { "Home" }.Concat(Areas).Concat(new[] { "News", "About" }), Rows(Start()));
+            Assert.Null(SharedData.Ads);
+            foreach (string row in new[] { "0", (Areas.Length + 1).ToString(), "1" })
+            {
+                string screen = Application.Input(row);
+                Assert.StartsWith("== ", screen);
+                Assert.Empty(Rows(screen));
+                Application.Input("back");
+            }
+        }
+        finally
+        {
+            for (int i = 0; i < failing.Length; i++)
+            {
+                Server.Data[failing[i]] = kept[i];
+            }
+        }
+    }
+
+    [Fact]
     public void HomeAndAboutOpenTheirPage()
     {
         Start();

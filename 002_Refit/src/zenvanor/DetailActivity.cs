@@ -9,6 +9,7 @@ namespace zenvanor
 {
     /// <summary>
     /// Shows the page whose title matches the "Title" extra ("home" or "about"), ignoring case.
+    /// When the page can't be fetched the screen stays empty.
     /// </summary>
     [Activity]
     public class DetailActivity : Activity
@@ -18,13 +19,19 @@ namespace zenvanor
             base.OnCreate(savedInstanceState);
             SetContentView(Resource.Layout.activity_main);
 
-            String title = Intent.GetStringExtra("Title");
-            Page[] pages = await greeengo.api.Async.Data.FetchPagesAsync();
-            Page page = pages.First(p => String.Equals(p.title, title, StringComparison.OrdinalIgnoreCase));
+            try
+            {
+                String title = Intent.GetStringExtra("Title");
+                Page[] pages = await greeengo.api.Async.Data.FetchPagesAsync();
+                Page page = pages.First(p => String.Equals(p.title, title, StringComparison.OrdinalIgnoreCase));
 
-            Title = page.title;
-            var list = FindViewById<ListView>(Resource.Id.MyListView);
-            list.Adapter = new ArrayAdapter<String>(this, Resource.Layout.row, new[] { page.content });
+                Title = page.title;
+                var list = FindViewById<ListView>(Resource.Id.MyListView);
+                list.Adapter = new ArrayAdapter<String>(this, Resource.Layout.row, new[] { page.content });
+            }
+            catch (Exception)
+            {
+            }
         }
     }
 }

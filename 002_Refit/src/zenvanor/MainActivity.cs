@@ -107,13 +107,13 @@ namespace zenvanor
 
             try
             {
-                // On any exception areas stays null, and the list then shows only Home, News and
-                // About.
+                // On any exception areas stays null, the list then shows only Home, News and
+                // About, and the connection alert tells the user.
                 areas = await greeengo.api.Async.Data.FetchAreasAsync(null);
             }
             catch (Exception)
             {
-                
+                alertInternetError();
             } 
 
             List<String> data = new List<String>();
@@ -149,31 +149,37 @@ namespace zenvanor
         
 
         /// <summary>
-        /// async void, so a failure here is not observed by the caller. The shared data is set only
-        /// when both the ad list and the image file load.
+        /// async void, so the caller can't observe a failure: it is caught here and leaves the shared
+        /// data unset. The shared data is set only when both the ad list and the image file load.
         /// </summary>
         public async void LoadAds()
         {
-            Console.WriteLine("LoadAds pre req");
-            Ads[] ads = await greeengo.api.Async.Data.FetchAdsAsync();
-            
-            Console.WriteLine("loadedads:"+ads?.ToString()+"END");
-
-            // An exception is thrown here if the fetch returns null, because Length is read
-            // without a null check.
-            if (ads.Length > 0)
+            try
             {
-                Console.WriteLine("ads > 0");
-                // Only the first ad's image is preloaded.
-                Ads ad = ads[0];
-                File imageinfo = await greeengo.api.Async.Data.FetchFile(ad.image);
-                if (imageinfo != null)
-                {
-                    SharedData.Ads = ads;
-                    SharedData.ImageInfo = imageinfo;
-                }
+                Console.WriteLine("LoadAds pre req");
+                Ads[] ads = await greeengo.api.Async.Data.FetchAdsAsync();
                 
-            }            
+                Console.WriteLine("loadedads:"+ads?.ToString()+"END");
+
+                // A null ad list is treated as an empty one.
+                if (ads != null && ads.Length > 0)
+                {
+                    Console.WriteLine("ads > 0");
+                    // Only the first ad's image is preloaded.
+                    Ads ad = ads[0];
+                    File imageinfo = await greeengo.api.Async.Data.FetchFile(ad.image);
+                    if (imageinfo != null)
+                    {
+                        SharedData.Ads = ads;
+                        SharedData.ImageInfo = imageinfo;
+                    }
+                    
+                }
+            }
+            catch (Exception)
+            {
+                
+            }
         }
        
         /// <summary>

@@ -8,7 +8,8 @@ using greeengo.api.Model;
 namespace zenvanor
 {
     /// <summary>
-    /// One row per news item, its title and text.
+    /// One row per news item, its title and text. When the news can't be fetched the list stays
+    /// empty.
     /// </summary>
     [Activity(Label = "News")]
     public class NewsActivity : Activity
@@ -18,10 +19,16 @@ namespace zenvanor
             base.OnCreate(savedInstanceState);
             SetContentView(Resource.Layout.activity_main);
 
-            News[] news = await greeengo.api.Async.Data.FetchNewsAsync();
+            try
+            {
+                News[] news = await greeengo.api.Async.Data.FetchNewsAsync();
 
-            var list = FindViewById<ListView>(Resource.Id.MyListView);
-            list.Adapter = new ArrayAdapter<String>(this, Resource.Layout.row, news.Select(n => n.title + ": " + n.text).ToList());
+                var list = FindViewById<ListView>(Resource.Id.MyListView);
+                list.Adapter = new ArrayAdapter<String>(this, Resource.Layout.row, news.Select(n => n.title + ": " + n.text).ToList());
+            }
+            catch (Exception)
+            {
+            }
         }
     }
 }
