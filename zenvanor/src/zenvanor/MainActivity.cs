@@ -59,8 +59,8 @@ namespace zenvanor
         async void checkInternet()
         {
             bool reachable = await CrossConnectivity.Current.IsRemoteReachable("www.busoperator.example", port: 80, msTimeout: 5000);
-            bool reachable2 = await CrossConnectivity.Current.IsRemoteReachable("www.google.com", port: 80, msTimeout: 5000);
-            bool reachable3 = await CrossConnectivity.Current.IsRemoteReachable("www.appdeveloper.example", port: 80, msTimeout: 5000);
+            await CrossConnectivity.Current.IsRemoteReachable("www.google.com", port: 80, msTimeout: 5000);
+            await CrossConnectivity.Current.IsRemoteReachable("www.appdeveloper.example", port: 80, msTimeout: 5000);
             // Only the first host decides whether the error is shown. The results of the other two
             // probes are not used.
             if (!reachable)
@@ -166,8 +166,7 @@ namespace zenvanor
                 {
                     Console.WriteLine("ads > 0");
                     // Only the first ad's image is preloaded.
-                    Ads ad = ads[0];
-                    File imageinfo = await greeengo.api.Async.Data.FetchFile(ad.image);
+                    File imageinfo = await greeengo.api.Async.Data.FetchFile(ads[0].image);
                     if (imageinfo != null)
                     {
                         SharedData.Ads = ads;
@@ -213,8 +212,7 @@ namespace zenvanor
                 var intent = new Intent(this, typeof(MapsActivity));
                 // The area is found by the text shown in the row. Two areas with the same name
                 // both resolve to the first match.
-                String str = ((TextView)e.View).Text;
-                SharedData.selectedArea = getArea(str);
+                SharedData.selectedArea = getArea(((TextView)e.View).Text);
                 intent.PutExtra("AreaId", SharedData.selectedArea.id);
                 StartActivity(intent);
             }
